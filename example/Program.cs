@@ -1,20 +1,26 @@
-// Stands in for Visual Studio, which can't run here: it creates the package through its registered GUID.
+// Stands in for Visual Studio, which can't run here.
 using System;
-using Melreza.WebStore.ProjectTemplates;
+using System.Reflection;
+using System.Resources;
+using Microsoft.VisualStudio.Shell;
 
-namespace Example
+namespace Melreza.WebStore.ProjectTemplates
 {
 	/// <summary>
-	/// Does the IDE's part: takes the package's type and creates it.
+	/// Does the IDE's part: creates the package from its type and shows its About box entry.
 	/// </summary>
 	static class Program
 	{
 		static void Main()
 		{
 			Type type = typeof(ProjectTemplatesPackage);
-			object package = Activator.CreateInstance(type);
-			Console.WriteLine(type.GUID);
-			Console.WriteLine(package);
+			var about = type.GetCustomAttribute<InstalledProductRegistrationAttribute>();
+			var resources = new ResourceManager("VSPackage", type.Assembly);
+			Console.WriteLine(type.GUID + " " + about.ProductId);
+			Console.WriteLine(Activator.CreateInstance(type));
+			Console.WriteLine(resources.GetString(about.ProductName.TrimStart('#')));
+			Console.WriteLine(resources.GetString(about.ProductDetails.TrimStart('#')));
+			Console.WriteLine(resources.GetObject(about.IconResourceID.ToString()));
 		}
 	}
 }
