@@ -7,7 +7,7 @@ using Microsoft.VisualStudio.Shell;
 namespace Melreza.WebStore.ProjectTemplates
 {
 	/// <summary>
-	/// Does the IDE's part: creates the package from its type and shows its About box entry.
+	/// Does the IDE's part: creates the package and shows its About box entry.
 	/// </summary>
 	static class Program
 	{
