@@ -10,7 +10,7 @@ namespace Melreza.WebStore.ProjectTemplates
 	/// </summary>
 	[PackageRegistration(UseManagedResourcesOnly = true)]
 	[InstalledProductRegistration("#110", "#112", "1.0", IconResourceID = 400)]
-	[Guid(Melreza.WebStore.ProjectTemplates.GuidList.guidMelreza_VsPackagePkgString)] // Gives the COM GUID registration needed to export the package.
+	[Guid(GuidList.guidMelreza_VsPackagePkgString)] // Gives the COM GUID registration needed to export the package.
 	public class ProjectTemplatesPackage : Package
 	{
 		/// <summary>
